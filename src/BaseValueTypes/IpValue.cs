@@ -1,0 +1,62 @@
+/*
+ * Wraps a network address as a typed setting value. It exposes the address as its model value and
+ * clones by copying the address bytes. It accepts only other address values as the same type and
+ * compares by address.
+ */
+using System.Net;
+using System.Net.NetworkInformation;
+
+namespace PluginsCommonAccessLibrary.BaseValueTypes
+{
+    public class IpValue : ITypableValue
+    {
+        // コンストラクタ
+        public IpValue(IPAddress value)
+        {
+            _value = value;
+        }
+
+        #region ITypableValue メンバー
+
+        public object ModelValue
+        {
+            get { return _value; }
+        }
+
+        public ITypableValue NullValue
+        {
+            get { return null; }
+        }
+
+        public object Clone()
+        {
+            // Builds a new address from a copy of the bytes, so the clone does not share an
+            // address instance with the original.
+            return new IpValue(new IPAddress(_value.GetAddressBytes()));
+        }
+
+        public bool CompareType(ITypableValue value)
+        {
+            return value is IpValue;
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (!(obj is IpValue)) return false;
+            var v = (IpValue)obj;
+            // The static Equals treats two null addresses as equal, which matches the zero hash
+            // returned below.
+            return Equals(_value, v._value);
+        }
+
+        public override int GetHashCode()
+        {
+            if (_value == null) return 0;
+            return _value.GetHashCode();
+        }
+
+        #endregion
+
+        readonly IPAddress _value;
+    }
+}

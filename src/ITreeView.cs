@@ -1,0 +1,9 @@
+namespace PluginsCommonAccessLibrary
+{
+    // ツリービューを表示する。
+    public interface ITreeView
+    {
+        // ビュー モデルへのアクセス
+        ITreeViewModel ViewModel { get; }
+    }
+}
