@@ -5,6 +5,7 @@
  */
 using System.Net;
 using System.Net.NetworkInformation;
+using System.Net.Sockets;
 
 namespace PluginsCommonAccessLibrary.BaseValueTypes
 {
@@ -30,8 +31,10 @@ namespace PluginsCommonAccessLibrary.BaseValueTypes
 
         public object Clone()
         {
-            // Builds a new address from a copy of the bytes, so the clone does not share an
-            // address instance with the original.
+            // Builds a new address from a copy of the bytes, and of an IPv6 address's scope, so
+            // the clone equals the original without sharing an address instance with it.
+            if (_value.AddressFamily == AddressFamily.InterNetworkV6)
+                return new IpValue(new IPAddress(_value.GetAddressBytes(), _value.ScopeId));
             return new IpValue(new IPAddress(_value.GetAddressBytes()));
         }
 
