@@ -45,6 +45,7 @@ namespace PluginsCommonAccessLibrary.Tests
             var empty = new IpValue(null);
             Assert.Equal(empty, new IpValue(null));
             Assert.Equal(0, empty.GetHashCode());
+            Assert.Equal(empty, empty.Clone());
             Assert.NotEqual(empty, new IpValue(IPAddress.Loopback));
         }
     }

@@ -32,7 +32,9 @@ namespace PluginsCommonAccessLibrary.BaseValueTypes
         public object Clone()
         {
             // Builds a new address from a copy of the bytes, and of an IPv6 address's scope, so
-            // the clone equals the original without sharing an address instance with it.
+            // the clone equals the original without sharing an address instance with it. A value
+            // with no address clones to another with none.
+            if (_value == null) return new IpValue(null);
             if (_value.AddressFamily == AddressFamily.InterNetworkV6)
                 return new IpValue(new IPAddress(_value.GetAddressBytes(), _value.ScopeId));
             return new IpValue(new IPAddress(_value.GetAddressBytes()));
