@@ -4,7 +4,6 @@
  * compares by address.
  */
 using System.Net;
-using System.Net.NetworkInformation;
 using System.Net.Sockets;
 
 namespace PluginsCommonAccessLibrary.BaseValueTypes
